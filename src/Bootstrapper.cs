@@ -1,0 +1,25 @@
+using System.Windows;
+using Microsoft.Practices.Composite.UnityExtensions;
+using Microsoft.Practices.Composite.Modularity;
+
+namespace PRISM_DynamicMenu_TabViews
+{
+    public class Bootstrapper : UnityBootstrapper
+    {
+        protected override DependencyObject CreateShell()
+        {
+            Shell s = new Shell();
+            // The shell is shown before modules initialize.
+            s.Show();
+            return s;
+        }
+        protected override IModuleCatalog GetModuleCatalog()
+        {
+            DirectoryModuleCatalog catalog = new DirectoryModuleCatalog();
+            // The relative path resolves against the current working directory, so launching from
+            // elsewhere can find no modules.
+            catalog.ModulePath = ".\\Modules";
+            return catalog;
+        }
+    }
+}
