@@ -16,9 +16,7 @@ namespace PRISM_DynamicMenu_TabViews
         protected override IModuleCatalog GetModuleCatalog()
         {
             DirectoryModuleCatalog catalog = new DirectoryModuleCatalog();
-            // The relative path resolves against the current working directory, so launching from
-            // elsewhere can find no modules.
-            catalog.ModulePath = ".\\Modules";
+            catalog.ModulePath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Modules");
             return catalog;
         }
     }
