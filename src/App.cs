@@ -9,10 +9,9 @@ namespace PRISM_DynamicMenu_TabViews
         protected override void OnStartup(System.Windows.StartupEventArgs e)
         {
             base.OnStartup(e);
-            Bootstrapper b = new Bootstrapper();
             // Run creates the Unity container, loads the modules from the catalog and builds the
             // shell, so startup continues only after base.OnStartup.
-            b.Run();           
+            new Bootstrapper().Run();
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.STAThreadAttribute()]
