@@ -8,10 +8,10 @@ namespace PRISM_DynamicMenu_TabViews
     {
         protected override DependencyObject CreateShell()
         {
-            Shell s = new Shell();
+            Shell shell = new Shell();
             // The shell is shown before modules initialize.
-            s.Show();
-            return s;
+            shell.Show();
+            return shell;
         }
         protected override IModuleCatalog GetModuleCatalog()
         {
